@@ -1,6 +1,7 @@
 using Newtonsoft.Json;
 using GALREVAN.Framework.Entities;
-using GALREVAN.Metadata.Entities;
+using GALREVAN.Framework.Entities.Interfaces;
+using GALREVAN.Framework.Entities.Metadata;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

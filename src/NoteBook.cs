@@ -1,5 +1,6 @@
 using GALREVAN.Framework.Entities;
-using GALREVAN.Metadata.Entities;
+using GALREVAN.Framework.Entities.Interfaces;
+using GALREVAN.Framework.Entities.Metadata;
 using System;
 using System.ComponentModel.DataAnnotations;
 

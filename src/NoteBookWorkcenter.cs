@@ -1,7 +1,8 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using GALREVAN.Framework.Entities;
-using GALREVAN.Metadata.Entities;
+using GALREVAN.Framework.Entities.Interfaces;
+using GALREVAN.Framework.Entities.Metadata;
 
 namespace GALREVAN.SProduction.Entities
 {
