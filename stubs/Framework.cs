@@ -53,8 +53,6 @@ namespace GALREVAN.Framework.Entities.Interfaces
 
 namespace GALREVAN.Framework.Entities.Metadata
 {
-    using GALREVAN.Framework.Entities;
-
     public class MetadataValue
     {
         public string Name { get; set; }
