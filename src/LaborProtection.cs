@@ -134,7 +134,7 @@ namespace GALREVAN.SProduction.Entities
     /// <summary>
     /// Quantity of one allocation line planned for a single shift.
     /// </summary>
-    public class LaborProtectionAllocationPlanning : BaseEntity, IApplicationEntity
+    public partial class LaborProtectionAllocationPlanning : BaseEntity, IApplicationEntity
     {
         [Key]
         public Guid Id { get; set; }

@@ -49,7 +49,7 @@ namespace GALREVAN.SProduction.Entities.Tests
         {
             AssertRoundTrip<LaborProtectionAllocation>();
             AssertRoundTrip<LaborProtectionAllocationDetail>();
-            AssertRoundTrip<LaborProtectionAllocationPlanning1>();
+            AssertRoundTrip<LaborProtectionAllocationPlanning>();
         }
 
         [Fact]

@@ -1,20 +1,11 @@
 using Newtonsoft.Json;
-using GALREVAN.Framework.Entities;
-using GALREVAN.Framework.Entities.Interfaces;
 using GALREVAN.Framework.Entities.Metadata;
-using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 namespace GALREVAN.SProduction.Entities
 {
-    public class LaborProtectionAllocationPlanning1 : BaseEntity, IBaseEntity, IApplicationEntity, IMetadataContentObjs, IMetadataContent
+    public partial class LaborProtectionAllocationPlanning : IMetadataContentObjs, IMetadataContent
     {
-        [Key]
-        public Guid Id { get; set; }
-        public Guid LaborProtectionAllocationDetailId { get; set; }
-        public Guid WorkingTimeId { get; set; }
-        public int Quantity { get; set; }
         /// <summary>
         /// Not mapped to a column; the list is persisted only through MetadataContent, which
         /// serializes it on every read, so edits to the list show up in the stored text.
