@@ -53,7 +53,7 @@ namespace GALREVAN.SProduction.Entities
         public float TimeCycleManual { get; set; }
         public string Batch { get; set; }
         public float? BatchSize { get; set; }
-        public decimal? DeceDecimal { get; set; }
+        public decimal? DeXeDecimal { get; set; }
         /// <summary>
         /// Null means the final-step flag is unset, which is distinct from false.
         /// </summary>
