@@ -120,8 +120,7 @@ namespace GALREVAN.SProduction.Entities
                         DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull
 
                     };
-                    string value = JsonSerializer.Serialize(MetadataContentObj, options);
-                    return value;
+                    return JsonSerializer.Serialize(MetadataContentObj, options);
                 }
 
                 return default;
