@@ -5,11 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace GALREVAN.Framework.Entities
 {
-    public interface IBaseEntity
-    {
-    }
-
-    public abstract class BaseEntity : IBaseEntity
+    public abstract class BaseEntity
     {
     }
 }
